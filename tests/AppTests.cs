@@ -1,5 +1,4 @@
 using System.Reflection;
-using NationalInstruments.InteractivePXI;
 using Xunit;
 
 namespace NationalInstruments.InteractivePXI.Tests
