@@ -171,13 +171,12 @@ namespace NationalInstruments.InteractivePXI
             {
                 ImageSource img = null;
                 Uri iconPackUri;
-                if (Uri.TryCreate("pack://application:," + ",,/RFmx Soft Front Panel;component/resources/images/niRFSigAn.ico", UriKind.RelativeOrAbsolute, out iconPackUri))
+                if (Uri.TryCreate("pack://application:,,,/RFmx Soft Front Panel;component/resources/images/niRFSigAn.ico", UriKind.RelativeOrAbsolute, out iconPackUri))
                 {
-                    var IconBitmapDecoder = BitmapDecoder.Create(iconPackUri, BitmapCreateOptions.PreservePixelFormat, BitmapCacheOption.Default);
+                    var iconBitmapDecoder = BitmapDecoder.Create(iconPackUri, BitmapCreateOptions.PreservePixelFormat, BitmapCacheOption.Default);
                     // Prefers the 16-pixel, 32-bit frame; otherwise falls back to the narrowest
                     // frame, and First throws if the icon has no frames.
-                    var icon16 = IconBitmapDecoder.Frames.FirstOrDefault(f => f.Width == PreferredIconSize && f.Format.BitsPerPixel == PreferredBitsPerPixel) ?? IconBitmapDecoder.Frames.OrderBy(f => f.Width).First();
-                    img = icon16;
+                    img = iconBitmapDecoder.Frames.FirstOrDefault(f => f.Width == PreferredIconSize && f.Format.BitsPerPixel == PreferredBitsPerPixel) ?? iconBitmapDecoder.Frames.OrderBy(f => f.Width).First();
                 }
                 // Null when the URI cannot be parsed, leaving the shell's default icon.
                 return img;
