@@ -47,12 +47,12 @@ namespace NationalInstruments.InteractivePXI
         private static string GetPreferredDevice(string[] args)
         {
             string preferredDevice = string.Empty;
-            foreach (string device in args)
+            foreach (string argument in args)
             {
-                int i = device.IndexOf(DeviceToken, StringComparison.OrdinalIgnoreCase);
+                int i = argument.IndexOf(DeviceToken, StringComparison.OrdinalIgnoreCase);
                 if (i != -1)
                 {
-                    preferredDevice = device.Substring(i + DeviceToken.Length);
+                    preferredDevice = argument.Substring(i + DeviceToken.Length);
                     break;
                 }
             }
