@@ -443,8 +443,8 @@ namespace NationalInstruments.InteractivePXI
 
             // Reads the stored value with true as the default and writes it back, so the
             // preference is persisted even on first run.
-            var hasSelfCalConnections = PreferencesHelper.GetPreference<bool>(null, RFmxSelfCalAllowed, true);
-            PreferencesHelper.SetPreference(null, RFmxSelfCalAllowed, hasSelfCalConnections);
+            var isSelfCalAllowed = PreferencesHelper.GetPreference<bool>(null, RFmxSelfCalAllowed, true);
+            PreferencesHelper.SetPreference(null, RFmxSelfCalAllowed, isSelfCalAllowed);
         }
 
         public override void FilterFeatureToggleMetadata(FilterableFeatureToggleMetadata metadata)
